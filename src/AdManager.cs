@@ -33,7 +33,7 @@ public class AdManager : MonoBehaviour {
     public static void ShowAd(){
         // Shows only at even counts; the count rises on every call, so an even call with no loaded
         // ad pushes the next try two calls later.
-        if(adCount % 2 == 0 && interstitial.IsLoaded()){
+        if(adCount % 2 == 0 && interstitial != null && interstitial.IsLoaded()){
             interstitial.Show();
 
         // A shown interstitial is replaced at once.
