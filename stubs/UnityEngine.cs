@@ -24,7 +24,7 @@ namespace UnityEngine
         }
 
         /// <summary>
-        /// Removes an object from the scene at once, or a component from its object. Null is ignored.
+        /// Removes an object from the scene at once. Null is ignored.
         /// </summary>
         public static void Destroy(Object obj)
         {
@@ -33,10 +33,6 @@ namespace UnityEngine
                 go.transform.SetParent(null);
                 Transform.roots.Remove(go.transform);
                 go.destroyed = true;
-            }
-            else if (obj is Component component)
-            {
-                component.gameObject.components.Remove(component);
             }
         }
 
@@ -161,8 +157,7 @@ namespace UnityEngine
 
     public class Behaviour : Component
     {
-        public bool enabled { get; set; } = true;
-        public bool isActiveAndEnabled => enabled && gameObject.activeInHierarchy;
+        public bool isActiveAndEnabled => gameObject.activeInHierarchy;
     }
 
     public class MonoBehaviour : Behaviour
