@@ -172,7 +172,7 @@ namespace UnityEngine
         internal static readonly List<Transform> roots = new List<Transform>();
         internal readonly List<Transform> children = new List<Transform>();
 
-        public Transform parent { get; private set; }
+        internal Transform parent { get; private set; }
         public Vector3 localPosition { get; set; }
         public Quaternion rotation { get; set; }
         public Vector3 localScale { get; set; } = new Vector3(1, 1, 1);
