@@ -803,7 +803,7 @@ public class InGameCanvas : MonoBehaviour
                 scales[3] = 2.5f;
                 velocities[3] = 4.5f;
                 diaLoc[0] = new Vector2(-107, -456);
-                diaLoc[1] = new Vector2(-2635, -302);
+                diaLoc[1] = new Vector2(-263.5f, -302);
                 diaLoc[2] = new Vector2(-20, 90);
                 diaCount = 3;
                 cemberCount = 4;

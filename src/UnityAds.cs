@@ -49,7 +49,9 @@ public class UnityAds : MonoBehaviour
                  // In Scene2 the button hides after the first finished ad. This check runs first,
                  // so its reset keeps the two-ad check below from also firing.
                  if(activeScene.name == "Scene2" && rekCount ==1){
-                    rewardBut.gameObject.SetActive(false);
+                    if(rewardBut != null){
+                        rewardBut.gameObject.SetActive(false);
+                    }
                     rekCount =0;
                 }
                 if(rewardBut != null && rekCount ==2){

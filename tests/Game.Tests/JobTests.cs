@@ -46,6 +46,12 @@ public class JobTests : GameTest
             Assert.NotNull(Find("Cember0"));
             Assert.Equal("1", TextOf("Text0"));
             Assert.NotNull(Find("Ball(Clone)"));
+            for (int i = 0; i < 5; i++)
+            {
+                if (Find("getDiamond" + i) == null) continue;
+                Assert.InRange(PositionOf("getDiamond" + i).x, -540, 540);
+                Assert.InRange(PositionOf("getDiamond" + i).y, -960, 960);
+            }
         }
     }
 
