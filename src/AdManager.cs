@@ -25,6 +25,9 @@ public class AdManager : MonoBehaviour {
             adUnitId = "ca-app-pub-0000000000000000/0000000002";
         }
 
+        if(interstitial != null){
+            interstitial.Destroy();
+        }
         interstitial = new InterstitialAd(adUnitId);
         AdRequest request = new AdRequest.Builder().Build();
         interstitial.LoadAd(request);

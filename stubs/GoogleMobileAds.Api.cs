@@ -1,6 +1,6 @@
 // Stand-in for the Google Mobile Ads service (namespace GoogleMobileAds.Api), an ad service that is
 // not rebuilt: no ad is fetched or drawn. An interstitial is loaded by LoadAd, and Show logs it
-// and unloads it.
+// and unloads it; Destroy unloads it.
 using System;
 
 namespace GoogleMobileAds.Api
@@ -33,6 +33,11 @@ namespace GoogleMobileAds.Api
         public void Show()
         {
             Console.WriteLine("Interstitial ad shown: " + adUnitId);
+            loaded = false;
+        }
+
+        public void Destroy()
+        {
             loaded = false;
         }
     }
