@@ -64,7 +64,7 @@ namespace UnityEngine
         public Transform transform { get; }
         public GameObject gameObject => this;
         public bool activeSelf => active;
-        public bool activeInHierarchy =>
+        internal bool activeInHierarchy =>
             !destroyed && active && (transform.parent == null || transform.parent.gameObject.activeInHierarchy);
 
         public void SetActive(bool value)

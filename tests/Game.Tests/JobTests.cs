@@ -48,9 +48,11 @@ public class JobTests : GameTest
             Assert.NotNull(Find("Ball(Clone)"));
             for (int i = 0; i < 5; i++)
             {
-                if (Find("getDiamond" + i) == null) continue;
-                Assert.InRange(PositionOf("getDiamond" + i).x, -540, 540);
-                Assert.InRange(PositionOf("getDiamond" + i).y, -960, 960);
+                if (Find("getDiamond" + i) != null)
+                {
+                    Assert.InRange(PositionOf("getDiamond" + i).x, -540, 540);
+                    Assert.InRange(PositionOf("getDiamond" + i).y, -960, 960);
+                }
             }
         }
     }
