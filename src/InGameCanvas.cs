@@ -55,7 +55,7 @@ public class InGameCanvas : MonoBehaviour
     /// throw IndexOutOfRangeException. Slots past cemberCount keep whatever an earlier level left
     /// in them, which is harmless because every loop stops at cemberCount.
     /// </summary>
-    private GameObject[] cemberss = new GameObject[10];
+    private GameObject[] cemberObjects = new GameObject[10];
     /// <summary>
     /// There are five diamond slots, and no level uses more than four. Indices past diaCount are
     /// never read, so values left over from an earlier level do not matter.
@@ -78,7 +78,7 @@ public class InGameCanvas : MonoBehaviour
     /// This holds the label copy currently being placed. It is overwritten on every loop pass, and
     /// later lookups use the label's name.
     /// </summary>
-    private GameObject cT;
+    private GameObject circleTextIns;
 
     public Button howtoButton;
     public GameObject howtoGameObject;
@@ -2487,14 +2487,14 @@ public class InGameCanvas : MonoBehaviour
             // The number label is a separate sibling, not a child of the ring. It sits at the
             // ring's centre but does not spin with the Rotate component or grow with the ring's
             // scale, and stays at scale 1.
-            cT = Instantiate(circleText);
-            cT.transform.SetParent(GameObject.Find("InGameCanvas").transform);
-            cT.transform.localPosition = cembers[i];
+            circleTextIns = Instantiate(circleText);
+            circleTextIns.transform.SetParent(GameObject.Find("InGameCanvas").transform);
+            circleTextIns.transform.localPosition = cembers[i];
             // The label keeps scale 1 whatever the ring's scale, so numbers stay the same size.
-            cT.transform.localScale = new Vector3(1, 1, 1);
+            circleTextIns.transform.localScale = new Vector3(1, 1, 1);
             // The name "Text"+i is what chooseWhite, chooseDark and evaluateLevel search for, so
             // it must keep the ring's slot index.
-            cT.gameObject.name = "Text" + i;
+            circleTextIns.gameObject.name = "Text" + i;
             // A label is blanked only when this ring sits exactly where the ring in the slot just
             // before it sits. Only the neighbouring slot is compared, so a repeated position
             // further back still gets its own number. Unity's Vector2 == treats vectors that
@@ -2502,10 +2502,10 @@ public class InGameCanvas : MonoBehaviour
             // 251.3 against 251.35 in a rotation plays no part because only positions are
             // compared.
             if (i != 0 && cembers[i] == cembers[i - 1]) {
-                cT.gameObject.GetComponentInChildren<Text>().text = String.Empty;
+                circleTextIns.gameObject.GetComponentInChildren<Text>().text = String.Empty;
             }
             else {
-                cT.gameObject.GetComponentInChildren<Text>().text = number.ToString();
+                circleTextIns.gameObject.GetComponentInChildren<Text>().text = number.ToString();
                 number++;
             }
 
@@ -2517,7 +2517,7 @@ public class InGameCanvas : MonoBehaviour
             go.gameObject.name = "Cember" + i;
             // The reference is kept so the theme methods can swap ring sprites without another
             // name lookup.
-            cemberss[i] = go;
+            cemberObjects[i] = go;
 
 
 
@@ -2553,7 +2553,7 @@ public class InGameCanvas : MonoBehaviour
         ballIns.transform.localScale = new Vector3(1, 1, 1);
         
         // The theme must be applied after the rings, labels and ball exist, because it recolours
-        // cemberss, finds the "Text" labels and sets ballIns' sprite.
+        // cemberObjects, finds the "Text" labels and sets ballIns' sprite.
         setTheme();
         
         clickButton.gameObject.SetActive(true);
@@ -2675,14 +2675,14 @@ public class InGameCanvas : MonoBehaviour
     /// <summary>
     /// This gives light ring sprites and white text on darker backgrounds, and uses whiteTheme[0]
     /// for the rings and whiteTheme[1] for the pause button. It only loops to cemberCount, so it
-    /// must run after showLevel has filled cemberss for this level.
+    /// must run after showLevel has filled cemberObjects for this level.
     /// </summary>
     private void chooseWhite()
     {
         for (int i = 0; i < cemberCount; i++)
         {
-            cemberss[i].GetComponent<Image>().sprite = whiteTheme[0];
-            cemberss[i].GetComponentInChildren<Text>().color=Color.white;
+            cemberObjects[i].GetComponent<Image>().sprite = whiteTheme[0];
+            cemberObjects[i].GetComponentInChildren<Text>().color=Color.white;
             // The label is found by name. GameObject.Find returns the first active match, so
             // exactly one "Text"+i should exist while the level is running.
             GameObject.Find("Text" + i).GetComponentInChildren<Text>().color=Color.white;
@@ -2700,8 +2700,8 @@ public class InGameCanvas : MonoBehaviour
     {
         for (int i = 0; i < cemberCount; i++)
         {
-            cemberss[i].GetComponent<Image>().sprite = darkTheme[0] ;
-            cemberss[i].GetComponentInChildren<Text>().color=Color.black;
+            cemberObjects[i].GetComponent<Image>().sprite = darkTheme[0] ;
+            cemberObjects[i].GetComponentInChildren<Text>().color=Color.black;
             GameObject.Find("Text" + i).GetComponentInChildren<Text>().color=Color.black;
         }
         pause.sprite = darkTheme[1];
