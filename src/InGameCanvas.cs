@@ -1,5 +1,4 @@
 using System;
-using System.Collections.Generic;
 using UnityEngine;
 using UnityEngine.UI;
 
@@ -86,7 +85,6 @@ public class InGameCanvas : MonoBehaviour
     public Button howtoButtoniki;
     public GameObject howtoGameObjectiki;
 
-    private static Dictionary<string, int> bb;
     /// <summary>
     /// For the dark and white sets, index 0 is the ring sprite and index 1 is the pause button
     /// sprite. For the named themes, index 0 is the background and index 1 is the ball.
