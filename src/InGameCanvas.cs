@@ -2492,7 +2492,7 @@ public class InGameCanvas : MonoBehaviour
             circleTextIns.transform.localScale = new Vector3(1, 1, 1);
             // The name "Text"+i is what chooseWhite, chooseDark and evaluateLevel search for, so
             // it must keep the ring's slot index.
-            circleTextIns.gameObject.name = "Text" + i;
+            circleTextIns.name = "Text" + i;
             // A label is blanked only when this ring sits exactly where the ring in the slot just
             // before it sits. Only the neighbouring slot is compared, so a repeated position
             // further back still gets its own number. Unity's Vector2 == treats vectors that
@@ -2500,19 +2500,19 @@ public class InGameCanvas : MonoBehaviour
             // 251.3 against 251.35 in a rotation plays no part because only positions are
             // compared.
             if (i != 0 && cembers[i] == cembers[i - 1]) {
-                circleTextIns.gameObject.GetComponentInChildren<Text>().text = String.Empty;
+                circleTextIns.GetComponentInChildren<Text>().text = String.Empty;
             }
             else {
-                circleTextIns.gameObject.GetComponentInChildren<Text>().text = number.ToString();
+                circleTextIns.GetComponentInChildren<Text>().text = number.ToString();
                 number++;
             }
 
             // The ring prefab must carry a Rotate component. GetComponent returns null otherwise
             // and this line throws.
-            go.gameObject.GetComponent<Rotate>().rotationSpeed = velocities[i];
+            go.GetComponent<Rotate>().rotationSpeed = velocities[i];
             // The name "Cember"+i is how evaluateLevel finds and destroys the ring. Any rename has
             // to change both places.
-            go.gameObject.name = "Cember" + i;
+            go.name = "Cember" + i;
             // The reference is kept so the theme methods can swap ring sprites without another
             // name lookup.
             cemberObjects[i] = go;
@@ -2536,7 +2536,7 @@ public class InGameCanvas : MonoBehaviour
                 dia.transform.localPosition = diaLoc[i];
                 dia.transform.localScale = new Vector3(1, 1, 1);
                 // The name "getDiamond"+i is matched by evaluateLevel's ten-pass teardown loop.
-                dia.gameObject.name = "getDiamond" + i;
+                dia.name = "getDiamond" + i;
             }
 
         }
@@ -2565,8 +2565,8 @@ public class InGameCanvas : MonoBehaviour
         // Dismissing it saves 1, so it never shows again on later runs.
         if (whichLevel == 1 && cardBool == 0)
         {
-            howtoGameObject.gameObject.SetActive(true);
-            howtoGameObject.gameObject.transform.SetAsLastSibling();
+            howtoGameObject.SetActive(true);
+            howtoGameObject.transform.SetAsLastSibling();
             
             // The listener is added every time this branch runs, and each call sets the same
             // values.
@@ -2575,7 +2575,7 @@ public class InGameCanvas : MonoBehaviour
                 Debug.Log("ONCLICK LISTENERE GIRDI!!");
                 cardBool = 1;
                 PlayerPrefs.SetInt("HowtoCard", cardBool);
-                howtoGameObject.gameObject.SetActive(false);
+                howtoGameObject.SetActive(false);
             });
         }
 
@@ -2583,8 +2583,8 @@ public class InGameCanvas : MonoBehaviour
         // 2 and restores normal time.
         if (whichLevel == 3 && cardBool == 1)
         {
-            howtoGameObjectiki.gameObject.SetActive(true);
-            howtoGameObjectiki.gameObject.transform.SetAsLastSibling();
+            howtoGameObjectiki.SetActive(true);
+            howtoGameObjectiki.transform.SetAsLastSibling();
             // A timeScale of 0 stops time-scaled movement and physics while the second card is up.
             // UI buttons still respond, so the listener below can restore timeScale to 1.
             Time.timeScale = 0;
@@ -2595,7 +2595,7 @@ public class InGameCanvas : MonoBehaviour
                 cardBool = 2;
                 PlayerPrefs.SetInt("HowtoCard", cardBool);
                 Time.timeScale = 1;
-                howtoGameObjectiki.gameObject.SetActive(false);
+                howtoGameObjectiki.SetActive(false);
             });
         }
     }

@@ -18,7 +18,7 @@ public class UnityAds : MonoBehaviour
     void Start()
     {
         if(rewardBut != null){
-            rewardBut.gameObject.SetActive(true);
+            rewardBut.SetActive(true);
         }
         this.activeScene = SceneManager.GetActiveScene();
     }
@@ -50,12 +50,12 @@ public class UnityAds : MonoBehaviour
                  // so its reset keeps the two-ad check below from also firing.
                  if(activeScene.name == "Scene2" && rekCount ==1){
                     if(rewardBut != null){
-                        rewardBut.gameObject.SetActive(false);
+                        rewardBut.SetActive(false);
                     }
                     rekCount =0;
                 }
                 if(rewardBut != null && rekCount ==2){
-                    rewardBut.gameObject.SetActive(false);
+                    rewardBut.SetActive(false);
                     rekCount =0;
                 }
                 if (diamondText != null)

@@ -62,7 +62,6 @@ namespace UnityEngine
         }
 
         public Transform transform { get; }
-        public GameObject gameObject => this;
         public bool activeSelf => active;
         internal bool activeInHierarchy =>
             !destroyed && active && (transform.parent == null || transform.parent.gameObject.activeInHierarchy);
